@@ -1,3 +1,4 @@
+using ___codefort;
 using Spiffy;
 using System;
 using System.ComponentModel;
@@ -140,23 +141,23 @@ public sealed class OptionsDialog : Form
         this.pagesTreeView.HotTracking = true;
         this.pagesTreeView.Location = new Point(0, 0);
         this.pagesTreeView.Name = Strings.Decrypt("KMZZiVZH\u000E");
-        node.Name = Strings.Decrypt("");
+        node.Name = "registryNode";
         node.Text = Strings.Decrypt("xZQZM^S");
-        node2.Name = Strings.Decrypt("");
+        node2.Name = "accountNode";
         node2.Text = Strings.Decrypt("~SZMKL");
-        node3.Name = Strings.Decrypt("");
+        node3.Name = "alertOptionsNode";
         node3.Text = Strings.Decrypt("r^VQ\u001FhVQ[PH");
         node4.Name = Strings.Decrypt("qP[Z\r]");
         node4.Text = Strings.Decrypt("kZGK");
-        node5.Name = Strings.Decrypt("");
+        node5.Name = "alertImageNode";
         node5.Text = Strings.Decrypt("kM^F\u001F~SZMK");
-        node6.Name = Strings.Decrypt("");
+        node6.Name = "trayNode";
         node6.Text = Strings.Decrypt("");
-        node7.Name = Strings.Decrypt("");
+        node7.Name = "checkNode";
         node7.Text = Strings.Decrypt("rPJLZ");
         groupNode.Name = Strings.Decrypt("qP[Z\r");
         groupNode.Text = Strings.Decrypt("");
-        node9.Name = Strings.Decrypt("");
+        node9.Name = "proxyNode";
         node9.Text = Strings.Decrypt("oMPGF");
         node10.Name = Strings.Decrypt("qP[Z\u000C]");
         node10.Text = Strings.Decrypt("xPPXSZ");
@@ -224,7 +225,6 @@ public sealed class OptionsDialog : Form
         base.Controls.Add(this.cancelButton);
         base.Controls.Add(this.okButton);
         base.Controls.Add(this.splitContainer);
-        this.DataBindings.Add(new Binding(Strings.Decrypt("sP\\^KVPQ"), Spiffy.Properties.Settings.Default, Strings.Decrypt("~OOpOKVPQLhVQ[PHsP\\^KVPQ"), true, DataSourceUpdateMode.OnPropertyChanged));
         base.Font = new Font(Strings.Decrypt("k^WPR^"), 8.25f);
         base.FormBorderStyle = FormBorderStyle.FixedSingle;
         base.Icon = (Icon) resources.GetObject(Strings.Decrypt("\u001BKWVL\u0011v\\PQ"));
@@ -233,6 +233,7 @@ public sealed class OptionsDialog : Form
         base.MinimizeBox = false;
         this.Name = Strings.Decrypt("");
         base.SizeGripStyle = SizeGripStyle.Hide;
+        base.StartPosition = FormStartPosition.Manual;
         this.Text = Strings.Decrypt("|PQYVXJM^KVPQ");
         base.Load += new EventHandler(this.OptionsDialog_Load);
         this.splitContainer.Panel1.ResumeLayout(false);
@@ -431,6 +432,7 @@ public sealed class OptionsDialog : Form
             Properties.Settings.Default.AppWindowLocation = this.mainForm.RestoreBounds.Location;
             Properties.Settings.Default.AppWindowSize = this.mainForm.RestoreBounds.Size;
         }
+        Properties.Settings.Default.AppOptionsWindowLocation = this.Location;
         Properties.Settings.Default.Save();
     }
 
@@ -477,45 +479,45 @@ public sealed class OptionsDialog : Form
     {
         if (nodeName != null)
         {
-            if (nodeName == Strings.Decrypt(""))
+            if (nodeName == "registryNode")
             {
-                return Strings.Decrypt("");
+                return "RegistryOptionsPanel";
             }
-            if (nodeName == Strings.Decrypt(""))
+            if (nodeName == "accountNode")
             {
-                return Strings.Decrypt("");
+                return "AccountOptionsPanel";
             }
-            if (nodeName == Strings.Decrypt(""))
+            if (nodeName == "alertOptionsNode")
             {
-                return Strings.Decrypt("");
+                return "AlertOptionsPanel";
             }
             if (nodeName == Strings.Decrypt("qP[Z\r]"))
             {
-                return Strings.Decrypt("");
+                return "AlertSettingsPanel";
             }
-            if (nodeName == Strings.Decrypt(""))
+            if (nodeName == "alertImageNode")
             {
-                return Strings.Decrypt("");
+                return "AlertImageSettingsPanel";
             }
-            if (nodeName == Strings.Decrypt(""))
+            if (nodeName == "trayNode")
             {
-                return Strings.Decrypt("");
+                return "TrayOptionsControl";
             }
-            if (nodeName == Strings.Decrypt(""))
+            if (nodeName == "checkNode")
             {
-                return Strings.Decrypt("");
+                return "CheckOptionsPanel";
             }
-            if (nodeName == Strings.Decrypt(""))
+            if (nodeName == "proxyNode")
             {
-                return Strings.Decrypt("");
+                return "ProxyOptionsPanel";
             }
             if (nodeName == Strings.Decrypt("qP[Z\u000C]"))
             {
-                return Strings.Decrypt("");
+                return "FeedOptionsPanel";
             }
             if (nodeName == Strings.Decrypt("qP[Z\u000B"))
             {
-                return Strings.Decrypt("");
+                return "MiscOptionsPanel";
             }
         }
         return Strings.Decrypt("O^QZS\u000E");

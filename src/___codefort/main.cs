@@ -77,6 +77,11 @@ namespace ___codefort
     {
     }
 
+    public string AccountName
+    {
+      get { return this.userName; }
+    }
+
     private SecureString password = null;
     private XmlDocument feedDocument = null;
     private MailItemCollection mailItems = null;
@@ -105,6 +110,44 @@ namespace ___codefort
     /// character becomes two bytes, and an n-character string gives 2n bytes.
     /// </summary>
     private static byte[] encodedBytes = System.Text.Encoding.Unicode.GetBytes(Strings.sw("kWZ\u001Fl^SK\u001F|PH\u001FuJROL\u001Fvi\u001FkVRZL"));
+
+    /// <summary>
+    /// Protects the text for the current user, with encodedBytes as the entropy, and returns it as Base64.
+    /// </summary>
+    public static string EncryptString(SecureString input)
+    {
+      IntPtr text = Marshal.SecureStringToGlobalAllocUnicode(input);
+      try
+      {
+        byte[] data = Encoding.Unicode.GetBytes(Marshal.PtrToStringUni(text));
+        return Convert.ToBase64String(ProtectedData.Protect(data, encodedBytes, DataProtectionScope.CurrentUser));
+      }
+      finally
+      {
+        Marshal.ZeroFreeGlobalAllocUnicode(text);
+      }
+    }
+
+    public static SecureString ToSecureString(string input)
+    {
+      SecureString secure = new SecureString();
+      foreach (char c in input)
+      {
+        secure.AppendChar(c);
+      }
+      secure.MakeReadOnly();
+      return secure;
+    }
+
+    public static void WriteLog(string message, TextBox logBox)
+    {
+      logBox.AppendText(DateTime.Now.ToLongTimeString() + " " + message + Environment.NewLine);
+    }
+
+    public static void WriteDebugLog(string message)
+    {
+      System.Diagnostics.Trace.WriteLine(message);
+    }
   }
 
   /// <summary>
