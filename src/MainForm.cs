@@ -63,6 +63,8 @@ public sealed class MainForm : Form
         if ((settings.AppLogDefaultFontName != string.Empty) && (settings.AppLogDefaultFontSize != string.Empty))
         {
             this.LogBox.Font = new Font(settings.AppLogDefaultFontName, float.Parse(settings.AppLogDefaultFontSize));
+            // Mono shrinks a docked multi-line box to one line on a font change; lay it out again.
+            base.PerformLayout();
         }
     }
 
