@@ -461,8 +461,7 @@ public sealed class OptionsDialog : Form
         string name = GetPanelName(e.Node.Name);
         foreach (Control control in this.splitContainer.Panel2.Controls)
         {
-            string controlName = control.Name;
-            if (name == controlName)
+            if (name == control.Name)
             {
                 control.Show();
                 break;
