@@ -1,4 +1,4 @@
-// Stand-in for the rest of ___codefort.Strings, which the first commit declares with no members.
+// Stand-in for the rest of ___codefort.Strings, which main.cs declares with no members.
 // Decrypt and sw hide the program's own strings; they stay hidden: both hand the stored text back
 // unchanged, with no decoding.
 namespace ___codefort
